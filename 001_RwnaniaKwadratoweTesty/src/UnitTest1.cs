@@ -73,7 +73,7 @@ namespace RównaniaKwadratowe_Testy
         public void TestMethod5()
         {
             // Arrange
-            double[] arrSpodzRozwiazania = new double[] { };
+            double[] arrSpodzRozwiazania = new double[] { -1.0 / 3, 0 };
             // Act
             double[] arrRozwiazania = Zadanie6.Zadanie6.RozwiazRownanie(15, 5, 0);
             // Assert

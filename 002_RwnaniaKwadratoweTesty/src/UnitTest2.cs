@@ -10,7 +10,7 @@ namespace RównaniaKwadratowe_Testy
     public class UnitTest2
     {
         /// <summary>
-        /// Uruchamia Main programu z 003_part z podanym wejściem; zwraca wyjście i strumień błędów.
+        /// Uruchamia Main programu RownaniaKwadratowe z podanym wejściem; zwraca wyjście i strumień błędów.
         /// </summary>
         private static (string wyjście, string błędy) UruchomProgram(string wejście)
         {
@@ -24,7 +24,7 @@ namespace RównaniaKwadratowe_Testy
             Console.SetError(błędy);
             try
             {
-                Assembly.Load("003_part").EntryPoint.Invoke(null, new object[] { new string[0] });
+                Assembly.Load("RownaniaKwadratowe").EntryPoint.Invoke(null, new object[] { new string[0] });
             }
             finally
             {
